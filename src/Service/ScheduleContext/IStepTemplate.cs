@@ -1,4 +1,3 @@
-using VallaLio.Seed.Core.Model.DDD;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using VallaLio.Seed.Core.Model.DDD;
 using System;
 
 namespace VallaLio.Business.Schedule.Service.ScheduleContext

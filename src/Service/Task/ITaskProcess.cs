@@ -9,6 +9,11 @@ namespace VallaLio.Business.Schedule.Service.Task
     public interface ITaskProcess
     {
         /// <summary>
+        /// The code by which TaskFactory finds this TaskProcess, compared ignoring case
+        /// </summary>
+        string UniqueCode { get; }
+
+        /// <summary>
         /// This method executes the TaskProcess itself
         /// </summary>
         /// <param name="parameter">Task params</param>

@@ -9,6 +9,11 @@ namespace VallaLio.Business.Schedule.Service.Task
     public abstract class TaskProcess : ITaskProcess
     {
         /// <summary>
+        /// The code by which TaskFactory finds this TaskProcess; each subclass names its own
+        /// </summary>
+        public abstract string UniqueCode { get; }
+
+        /// <summary>
         /// This method executes the step process itself
         /// </summary>
         /// <param name="args">Step params</param>
