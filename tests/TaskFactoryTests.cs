@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using VallaLio.Business.Schedule.Service.ScheduleContext;
 using VallaLio.Business.Schedule.Service.Task;
 using Xunit;
@@ -14,6 +15,9 @@ namespace Schedule.Tests
         [Fact]
         public void FindsTaskByCodeIgnoringCaseAndRunsIt()
         {
+            // A task whose constructor fails must not leave the factory with a partial list.
+            Assert.Throws<TargetInvocationException>(() => TaskFactory.GetInstance("TestEcho"));
+            Assert.IsType<FlakyTaskProcess>(TaskFactory.GetInstance("testflaky"));
             var task = TaskFactory.GetInstance("testECHO");
             var args = new List<IAttributeValue> { new AttributeValueDto { Code = "Factor", Value = "3" } };
             var input = new object();

@@ -100,7 +100,7 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
         /// <summary>
         /// This property indicates the Task CanceledNote property
         /// </summary>
-        DateTimeOffset? Task_CanceledNote { get; set; }
+        string Task_CanceledNote { get; set; }
 
         /// <summary>
         /// This property indicates the Task Failed property

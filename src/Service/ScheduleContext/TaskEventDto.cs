@@ -59,11 +59,7 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
         public DateTimeOffset? Task_DeactivatedDate { get; set; }
         public string Task_DeactivatedNote { get; set; }
         public DateTimeOffset? Task_CanceledDate { get; set; }
-        /// <summary>
-        /// Task_CanceledNote is typed as DateTimeOffset? here, to match ITaskEvent, even though
-        /// CanceledNote on a task is a string.
-        /// </summary>
-        public DateTimeOffset? Task_CanceledNote { get; set; }
+        public string Task_CanceledNote { get; set; }
         public bool? Task_Failed { get; set; }
 
         public string Step_Command { get; set; }

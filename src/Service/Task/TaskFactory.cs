@@ -40,7 +40,7 @@ namespace VallaLio.Business.Schedule.Service.Task
             {
                 if (taskInstances != null) return;
 
-                taskInstances = new List<ITaskProcess>();
+                var instances = new List<ITaskProcess>();
 
                 Type parentType = typeof(ITaskProcess);
 
@@ -68,7 +68,7 @@ namespace VallaLio.Business.Schedule.Service.Task
                                 {
                                     // Each task type needs a public parameterless constructor, or
                                     // CreateInstance throws.
-                                    taskInstances.Add((ITaskProcess)Activator.CreateInstance(type));
+                                    instances.Add((ITaskProcess)Activator.CreateInstance(type));
                                 }
                             }
                         }
@@ -79,6 +79,9 @@ namespace VallaLio.Business.Schedule.Service.Task
                     }
                 }
 
+                // The list is published only once every task is built, so a failed build is
+                // retried on the next call.
+                taskInstances = instances;
                 return;
             }
         }
