@@ -122,7 +122,9 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
             // Daily: FrecuencyInterval holds the day count as text, so 2 becomes "2", meaning
             // every two days. FrecuencySubDayInterval is the time of day, for example 08:30.
             // FrequencyRecurrenceFactor keeps its default of 0.
-            var r = new TimeTableDto()
+            // The timetable is returned enabled, and endDate is always stored, so ActiveEndDate is
+            // never null when built here.
+            return new TimeTableDto()
             {
                 ActiveStartDate = startDate,
                 ActiveEndDate = endDate,
@@ -132,9 +134,6 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
                 FrecuencyType = VallaLio.Business.Schedule.Code.FrecuencyTypes.Daily,
                 Name = name
             };
-            // The timetable is returned enabled, and endDate is always stored, so ActiveEndDate is
-            // never null when built here.
-            return r;
         }
 
         /// <summary>
@@ -156,7 +155,8 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
             // Minutes: FrecuencyInterval holds the minute count as text, for example "15", and
             // startAtBase is the point in the day the count is taken from. For example, 15 with a
             // base of 06:00 gives 06:00, 06:15, 06:30 and so on.
-            var r = new TimeTableDto()
+            // The minute interval is not checked, so a value of zero or less is stored as is.
+            return new TimeTableDto()
             {
                 ActiveStartDate = startDate,
                 ActiveEndDate = endDate,
@@ -166,9 +166,6 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
                 FrecuencyType = VallaLio.Business.Schedule.Code.FrecuencyTypes.Minutes,
                 Name = name
             };
-
-            // The minute interval is not checked, so a value of zero or less is stored as is.
-            return r;
         }
 
         /// <summary>
@@ -187,7 +184,8 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
         {
             // OneTime: FrecuencyInterval is fixed at "0" since there is no repeat, and only the
             // date range and hourOfDay define the single run.
-            var r = new TimeTableDto()
+            // Like the other factories, this always sets ActiveEndDate from endDate.
+            return new TimeTableDto()
             {
                 ActiveStartDate = startDate,
                 ActiveEndDate = endDate,
@@ -197,9 +195,6 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
                 FrecuencyType = VallaLio.Business.Schedule.Code.FrecuencyTypes.OneTime,
                 Name = name
             };
-
-            // Like the other factories, this always sets ActiveEndDate from endDate.
-            return r;
         }
 
         /// <summary>
@@ -227,7 +222,8 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
             // from the DayOfWeek values, not as WeekDays flags. The week interval goes into
             // FrequencyRecurrenceFactor. A null days list throws when Select is called on it, and
             // an empty list is serialized as given.
-            var r = new TimeTableDto()
+            // The same hourOfDay applies to every selected day.
+            return new TimeTableDto()
             {
                 ActiveStartDate = startDate,
                 ActiveEndDate = endDate,
@@ -238,9 +234,6 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
                 FrequencyRecurrenceFactor = weeklyInterval,
                 Name = name
             };
-
-            // The same hourOfDay applies to every selected day.
-            return r;
         }
     }
 }
