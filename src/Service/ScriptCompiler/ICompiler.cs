@@ -1,4 +1,3 @@
-using VallaLio.Business.Schedule.Service.ScriptCompiler;
 using System.Reflection;
 
 namespace VallaLio.Business.Schedule.Service.ScriptCompiler

@@ -82,7 +82,6 @@ namespace VallaLio.Business.Schedule.Service.Task
                 // The list is published only once every task is built, so a failed build is
                 // retried on the next call.
                 taskInstances = instances;
-                return;
             }
         }
 
