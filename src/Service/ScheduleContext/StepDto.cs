@@ -46,8 +46,7 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
         public int Order { get; set; }
 
         /// <summary>
-        /// StepType holds one of the string codes in StepTypes; it has no doc comment here, unlike
-        /// the matching member on IStep.
+        /// StepType holds one of the string codes in StepTypes.
         /// </summary>
         public string StepType { get; set; }
 
