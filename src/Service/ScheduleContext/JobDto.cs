@@ -22,7 +22,7 @@ namespace VallaLio.Business.Schedule.Service.ScheduleContext
     /// order they were scheduled to execute.
     /// </para>
     /// <para>
-    /// Each job has its own configuration which is defined using two properties: Steps and Timetables. These two properties define """---How-to Execute"" and ""---when to execute""  
+    /// Each job has its own configuration which is defined using two properties: Steps and Timetables. These two properties define "---How-to Execute" and "---when to execute"  
     /// </para>
     /// </summary>
     public class JobDto : EntityDto<int>, IJob
